@@ -1,4 +1,4 @@
-// Stand-in for the UI kit's tweens: only the fields that UIWinMove copies. Nothing here animates.
+// Stand-in for the UI kit's tweens: only the fields that UIWinMove copies.
 using UnityEngine;
 
 public class Tween : MonoBehaviour

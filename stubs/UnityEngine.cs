@@ -1,53 +1,42 @@
-// Stand-in for the Unity engine: only the members that src/ and the example use. No scene, no update loop.
+// Stand-in for the Unity engine: only the members this project calls. No scene, no update loop.
 using System.Collections.Generic;
 
-namespace UnityEngine
+namespace UnityEngine;
+
+public class Object
 {
-    public class Object
+    public static void Destroy(Object obj) => ((Component)obj).gameObject.components.Remove((Component)obj);
+}
+
+public class GameObject : Object
+{
+    internal readonly List<Component> components = new();
+
+    public T GetComponent<T>() where T : Component => (T)components.Find(c => c is T);
+
+    public T AddComponent<T>() where T : Component, new()
     {
-        // Takes that one component off its object, and nothing else.
-        public static void Destroy(Object obj)
-        {
-            Component component = (Component)obj;
-            component.gameObject.components.Remove(component);
-        }
+        T component = new T { gameObject = this };
+        components.Add(component);
+        return component;
     }
+}
 
-    public class GameObject : Object
-    {
-        internal readonly List<Component> components = new List<Component>();
+public class Component : Object
+{
+    public GameObject gameObject { get; internal set; }
+    public bool enabled = true;
+}
 
-        public T GetComponent<T>() where T : Component => (T)components.Find(c => c is T);
+public class MonoBehaviour : Component { }
 
-        public T AddComponent<T>() where T : Component, new()
-        {
-            T component = new T { gameObject = this };
-            components.Add(component);
-            return component;
-        }
-    }
+public class AnimationCurve { }
 
-    public class Component : Object
-    {
-        public GameObject gameObject { get; internal set; }
-        public bool enabled = true;
-    }
+public struct Vector3
+{
+    public float x, y, z;
 
-    public class MonoBehaviour : Component { }
+    public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
 
-    public class AnimationCurve { }
-
-    public struct Vector3
-    {
-        public float x, y, z;
-
-        public Vector3(float x, float y, float z)
-        {
-            this.x = x;
-            this.y = y;
-            this.z = z;
-        }
-
-        public override string ToString() => $"({x}, {y}, {z})";
-    }
+    public override string ToString() => $"({x}, {y}, {z})";
 }
